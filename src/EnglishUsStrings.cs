@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+
+namespace Common.lang
+{
+    /// <summary>
+    /// This is a CS wrapper for language tables of .Net
+    /// </summary>
+    public static class EnglishUsStrings
+    {
+        /// <summary>
+        /// Keys use the default case-sensitive comparer, so "refresh" and "Refresh" are separate
+        /// entries, and a key typed with a different case is not found. Every key in this
+        /// initializer must be distinct, because a repeated key makes Add throw while the type is
+        /// initialized, and the whole class becomes unusable. Reading a missing key through the
+        /// indexer throws KeyNotFoundException, while TryGetValue returns false instead. Some
+        /// values are fragments that other text completes: "invalid_value" and "error_value" hold a
+        /// %s placeholder, and the "... for " messages end with a space so that a field name can
+        /// follow. Keep the placeholder and the trailing space when rewording. The "example" value
+        /// contains &lt;BR&gt; tags, so its line breaks appear only where that markup is rendered.
+        /// The field is public and writable, so a change made at run time is seen by every reader.
+        /// </summary>
+        public static Dictionary<string, string> Default = new Dictionary<string, string>(){
+{"crepairmodel", "WELROTIA-Repair-M"},
+{"crepairmodel_defult", "WELROTIA-Repair-M"},
+{"Yes", "Yes"},
+{"Admin", "Administrator"},
+{"UserType", "User Type"},
+{"AuthPassword", "Authentication Password"},
+{"Notice", "Notice"},
+{"Help", "Help"},
+{"BackupCfgFlag", "Backup"},
+{"Logout", "Logout"},
+{"Reboot", "Reboot"},
+{"General", "General"},
+{"System", "System"},
+{"Service", "Service"},
+{"Management", "Administrate"},
+{"Upgrade", "Firmware"},
+{"Restore", "Restore"},
+{"BackupFlag", "Backup"},
+{"wait_time_sys", "Please wait for system reboot."},
+{"wait_time_app", "Please wait for program reboot."},
+{"going_to_reboot", "Device will be rebooting."},
+{"wait_time_upgrade", "Please wait for firmware updating, otherwise the device might be damaged."},
+{"wait_time_restore", "Please wait for restoring configuration file, otherwise the device might be damaged."},
+{"save_hit_apply", "Click 'Save' to save the settings, or click 'Apply' to make the settings effective!"},
+{"example", "Example:12345.12345 can be written as 12*5.6*^4(12 * 10000 + 5.6 * 1000 + 4) <BR> To block 203.0.113.96-203.0.113.255 , you can use these two entries: <BR>203.0.113.* <BR>203.0.113.96/255.255.224.0 <BR>From the second entry,we can find that 203.0.113.96 ~ 203.0.113.99 is blocked.Because the second entry is 16 bits net mask,(32-16=16)=65535. From 203.0.113.96,add 65535 is just equal to 203.0.113.96 ~ 203.0.113.99."},
+{"invalid_value", "Invalid value %s for "},
+{"invalid_value_for", "Invalid value for "},
+{"invalid_mac_value", "Invalid MAC address for "},
+{"invalid_ip_value", "Invalid IP address for "},
+{"invalid_port_value", "Invalid port value for "},
+{"mask_ip_value", "Invalid MASK or IP address for "},
+{"error_value", "Sorry! Invalid value%s for: "},
+{"Username", "Username"},
+{"Password", "Password"},
+{"Account", "Account"},
+{"Log_in", "Log in"},
+{"Apply", "Apply"},
+{"Save", "Save"},
+{"ChangePassword", "Change Password"},
+{"OldPassword", "Old Password"},
+{"Cancel", "Cancel"},
+{"connect", "Save & Connect"},
+{"disconnect", "Save & Disconnect"},
+{"PasswordInconsistency", "Password doesn't match"},
+{"Guest", "Guest"},
+{"Low", "Low"},
+{"High", "High"},
+{"View", "Browse"},
+{"BrowserServer", "Browser Server"},
+{"default", "Default"},
+{"btn_default", "Reset to Default"},
+{"btn_defaults", "Load Defaults"},
+{"btn_restore", "Restore"},
+{"btn_select", "Select"},
+{"btn_test", "TEST"},
+{"fw_alert", "Please specify a filename to upload"},
+{"Enable", "Enabled"},
+{"Disable", "Disabled"},
+{"Add", "Add"},
+{"Delete", "Remove"},
+{"Proto", "Protocol"},
+{"wan_proto", "WAN Protocol"},
+{"sDHCP", "DHCP"},
+{"sPPPOE", "PPPoE"},
+{"sSTATIC", "Fixed IP"},
+{"PPTP_CLIENT", "PPTP Client"},
+{"vUsername", "Username"},
+{"vPassword", "Password"},
+{"vService", "Service Name"},
+{"vReconnectMode", "Reconnect mode"},
+{"vAlwaysOn", "Automatic mode-always on"},
+{"vManual", "Manual mode"},
+{"vKeepAlive", "Redial Period"},
+{"MTU", "MTU"},
+{"srvName", "Service Name"},
+{"wan_ipaddr", "IP Address"},
+{"wan_netmask", "Subnet Mask"},
+{"wan_gateway", "Default Gateway"},
+{"wan_dns", "DNS"},
+{"lan_ipaddr", "LAN IP Address"},
+{"lan_netmask", "LAN Subnet Mask"},
+{"vPppServer", "PPTP Server IP"},
+{"MacAssign", "MAC"},
+{"status_Connect", "Connect"},
+{"status_Disconnect", "Disconnect"},
+{"bt_Connect", "Connect"},
+{"bt_Disconnect", "Disconnect"},
+{"status_Connected", "Connected"},
+{"status_Disconnected", "Disconnected"},
+{"info_title", "Service Status Information"},
+{"info_Refresh", "Refresh"},
+{"conn_status", "Connection Status:"},
+{"m2m_status", "Device Status:"},
+{"m2m_reset", "Reset"},
+{"m2m_cr_flag", "Comm. Router Flag:"},
+{"pppoe_MTU", "MTU:"},
+{"conn_time", "Connection Duration:"},
+{"up_packets", "Packets Transmitted:"},
+{"down_packets", "Packets Received:"},
+{"release", "Release"},
+{"release1", "Release WAN Connection"},
+{"renew", "Renew"},
+{"renew1", "Renew WAN Connection"},
+{"refresh", "Refresh"},
+{"conn_statement", "Connected,click \"Disconnect\" to normal"},
+{"disconn_statement", "Disonnected,click \"Connect\" to normal"},
+{"unknown_statement", "Unknown Session,please check"},
+{"usb_statement", "Checked USB cable connected!!,please wait and refresh to check status"},
+{"c_statement", "Connecting,please wait and refresh to check status"},
+{"d_statement", "Disconnecting,please wait and refresh to check status"},
+{"s_proto", "WAN Proto Mode:"},
+{"s_PPPOE", "PPPoE"},
+{"s_DHCP", "DHCP"},
+{"s_STATIC", "Fixed IP"},
+{"s_Power", "Power:"}
+};
+    }
+}
